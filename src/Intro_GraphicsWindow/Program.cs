@@ -68,4 +68,9 @@ internal sealed class _SmallBasicProgram
         TextWindow.PauseIfVisible();
         SmallBasicApplication.EndProgram();
     }
+
+    internal static void Main()
+    {
+        _Main();
+    }
 }
