@@ -51,7 +51,7 @@ namespace Microsoft.SmallBasic.Library
 
     public static class Program
     {
-        public static void Delay(Primitive milliseconds) => Thread.Sleep((int)(double)milliseconds);
+        public static void Delay(Primitive milliseconds) => Thread.Sleep((int)milliseconds);
     }
 
     public static class TextWindow
